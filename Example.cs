@@ -1,0 +1,6 @@
+// Unity's part: Start on a new AdsMobMangr, then on the copy a next scene brings; then a game's calls.
+using System.Reflection;
+
+var start = typeof(AdsMobMangr).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance);
+start.Invoke(new AdsMobMangr(), null);
+start.Invoke(new AdsMobMangr(), null);

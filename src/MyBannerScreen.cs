@@ -1,0 +1,5 @@
+public enum MyBannerScreen
+{
+    Top,
+    Bottom
+}
