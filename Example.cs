@@ -4,3 +4,6 @@ using System.Reflection;
 var start = typeof(AdsMobMangr).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance);
 start.Invoke(new AdsMobMangr(), null);
 start.Invoke(new AdsMobMangr(), null);
+AdsMobMangr.Instance.SetBannerPosition(MyBannerScreen.Top);
+AdsMobMangr.Instance.ShowBanner();
+AdsMobMangr.Instance.HideBanner();

@@ -43,6 +43,7 @@ public class AdsMobMangr : MonoBehaviour
         // serves every scene.
         DontDestroyOnLoad(gameObject);
         Instance = this;
+        RequestBanner();
        
     }
 
@@ -57,6 +58,8 @@ public class AdsMobMangr : MonoBehaviour
 
     void RequestBanner()
     {
+        bannerView = new BannerView(BannerId, AdSize.Banner, AdPosition.Bottom);
+        bannerView.LoadAd(new AdRequest());
     }
 
     public void RequestInterstitial()
@@ -73,14 +76,17 @@ public class AdsMobMangr : MonoBehaviour
 
     public void SetBannerPosition(MyBannerScreen myScreen)
     {
+        bannerView.SetPosition(myScreen == MyBannerScreen.Top ? AdPosition.Top : AdPosition.Bottom);
     }
 
     public void ShowBanner()
     {
+        bannerView.Show();
     }
 
     public void HideBanner()
     {
+        bannerView.Hide();
     }
 
 

@@ -1,10 +1,12 @@
 // Plain stand-ins for Unity, Unity Ads and Google Mobile Ads: only what AdsMobMangr calls.
+using System;
+
 namespace UnityEngine
 {
     public class Object
     {
         public static implicit operator bool(Object o) => o != null;
-        public static void DestroyImmediate(Object o) => System.Console.WriteLine("Destroyed");
+        public static void DestroyImmediate(Object o) => Console.WriteLine("Destroyed");
         public static void DontDestroyOnLoad(Object o) { }
     }
 
@@ -13,12 +15,12 @@ namespace UnityEngine
         public Object gameObject;
     }
 
-    public class HeaderAttribute : System.Attribute
+    public class HeaderAttribute : Attribute
     {
         public HeaderAttribute(string header) { }
     }
 
-    public class HideInInspector : System.Attribute { }
+    public class HideInInspector : Attribute { }
 }
 
 namespace UnityEngine.Advertisements
@@ -28,7 +30,20 @@ namespace UnityEngine.Advertisements
 
 namespace GoogleMobileAds.Api
 {
-    public class BannerView { }
+    public enum AdPosition { Top, Bottom }
+
+    public enum AdSize { Banner }
+
+    public class AdRequest { }
+
+    public class BannerView
+    {
+        public BannerView(string adUnitId, AdSize size, AdPosition position) => SetPosition(position);
+        public void LoadAd(AdRequest request) { }
+        public void SetPosition(AdPosition position) => Console.WriteLine("Banner at " + position);
+        public void Show() => Console.WriteLine("Banner shown");
+        public void Hide() => Console.WriteLine("Banner hidden");
+    }
 
     public class InterstitialAd { }
 }
