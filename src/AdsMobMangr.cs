@@ -44,6 +44,7 @@ public class AdsMobMangr : MonoBehaviour
         DontDestroyOnLoad(gameObject);
         Instance = this;
         RequestBanner();
+        RequestInterstitial();
        
     }
 
@@ -64,6 +65,9 @@ public class AdsMobMangr : MonoBehaviour
 
     public void RequestInterstitial()
     {
+        interstitial = new InterstitialAd(InterstitialId);
+        interstitial.OnAdLoaded += (sender, args) => isInterstitalLoaded = true;
+        interstitial.LoadAd(new AdRequest());
     }
 
     public void showVideo()
@@ -72,6 +76,12 @@ public class AdsMobMangr : MonoBehaviour
 
     public void ShowInterstitial()
     {
+        if (isInterstitalLoaded)
+        {
+            isInterstitalLoaded = false;
+            interstitial.Show();
+            RequestInterstitial();
+        }
     }
 
     public void SetBannerPosition(MyBannerScreen myScreen)

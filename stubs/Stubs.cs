@@ -1,4 +1,4 @@
-// Plain stand-ins for Unity, Unity Ads and Google Mobile Ads: only what AdsMobMangr calls.
+// Plain stand-ins for Unity, Unity Ads and Google Mobile Ads.
 using System;
 
 namespace UnityEngine
@@ -45,5 +45,11 @@ namespace GoogleMobileAds.Api
         public void Hide() => Console.WriteLine("Banner hidden");
     }
 
-    public class InterstitialAd { }
+    public class InterstitialAd
+    {
+        public event EventHandler OnAdLoaded;
+        public InterstitialAd(string adUnitId) { }
+        public void LoadAd(AdRequest request) => OnAdLoaded(this, null);
+        public void Show() => Console.WriteLine("Interstitial shown");
+    }
 }
